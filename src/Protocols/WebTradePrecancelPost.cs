@@ -1,0 +1,41 @@
+namespace CSNetwork.Protocols
+{
+    /// <summary>
+    /// Pre-cancel of a web-trade post for a role. Its two ints make an 8-byte body.
+    /// </summary>
+    public class webtradeprecancelpost : Protocol
+    {
+        public int Roleid { get; set; }
+        public int Localsid { get; set; }
+        public webtradeprecancelpost() : base(ProtocolType.PROTOCOL_WEBTRADEPRECANCELPOST)
+        {
+        }
+
+        public override Protocol Clone()
+        {
+            return new webtradeprecancelpost { Roleid = this.Roleid, Localsid = this.Localsid };
+        }
+        /// <summary>
+        /// The field order must match Unmarshal.
+        /// </summary>
+        public override void Marshal(OctetsStream os)
+        {
+            os.Write(Roleid);
+            os.Write(Localsid);
+        }
+        public override void Unmarshal(OctetsStream os)
+        {
+            Roleid = os.ReadInt32();
+            Localsid = os.ReadInt32();
+        }
+        public override int PriorPolicy()
+        {
+            return 1;
+        }
+        public override bool SizePolicy(int size)
+        {
+            // Rejects payloads over 32 bytes.
+            return size <= 32;
+        }
+    }
+}
