@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using CSNetwork.Logging;
+using CSNetwork.Protocols;
 
 namespace CSNetwork
 {

@@ -1,6 +1,6 @@
 using System;
 using System.Linq;
-using static CSNetwork.C2SCommand;
+using CSNetwork.C2SCommand;
 
 namespace CSNetwork.Protocols
 {
