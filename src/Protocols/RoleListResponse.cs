@@ -32,7 +32,7 @@ namespace CSNetwork.Protocols
 
         public override Protocol Clone()
         {
-            List<RoleInfo> l_rolelist = new List<RoleInfo>();
+            List<RoleInfo> l_rolelist = rolelist.ConvertAll(role => role.Clone());
             return new RoleListResponse(result, handle, userid, localsid, l_rolelist);
         }
 

@@ -133,7 +133,7 @@ namespace CSNetwork.Protocols.RPCData
         /// </summary>
         public RoleInfo Clone()
         {
-            var equipmentCopy = new List<GRoleInventory>();
+            var equipmentCopy = new List<GRoleInventory>(equipment);
             Octets nameCopy = name != null ? new Octets(name.ToArray()) : new Octets(0);
             Octets customDataCopy = custom_data != null ? new Octets(custom_data.ToArray()) : new Octets(0);
             Octets customStatusCopy = custom_status != null ? new Octets(custom_status.ToArray()) : new Octets(0);
