@@ -115,7 +115,7 @@ namespace CSNetwork
                             break;
                         protocol?.Notify(this, 0);
                     }
-                    received = new OctetsStream(received.ToArray().AsSpan(received.Position).ToArray());
+                    received = new OctetsStream(received.ToArray()[received.Position..]);
                 }
             }
             catch (Exception e) when (e is IOException || e is ObjectDisposedException)

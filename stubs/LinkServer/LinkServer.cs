@@ -130,7 +130,7 @@ namespace Stubs
                             Console.WriteLine($"received {protocol.ToString}");
                             Answer(protocol);
                         }
-                        received = new OctetsStream(received.ToArray().AsSpan(received.Position).ToArray());
+                        received = new OctetsStream(received.ToArray()[received.Position..]);
                     }
                 }
                 catch (Exception e) when (e is IOException || e is ObjectDisposedException)
