@@ -138,14 +138,17 @@ namespace CSNetwork
 		
 		/// <summary>
 		/// Tries to read one frame. It returns (null, 0) with the position restored when data is
-		/// short or a frame is rejected, so the caller can retry after more bytes arrive.
+		/// short, so the caller can retry after more bytes arrive. A whole frame that is rejected
+		/// or can't be read is skipped: (null, its length).
 		/// </summary>
 		public static (Protocol protocol, int bytesConsumed) Decode(OctetsStream stream, int ignoreBytes = 0)
         {
             // Return early if stream is already at end.
 			if (stream.IsEof) return (null, 0);
-            // Saved so that every failure path can rewind to the start of the frame.
+            // Saved so that a short frame can rewind to its start.
             int startPosition = stream.Position;
+            // Set once the whole frame is here, so that a frame that fails is skipped whole.
+            int frameEnd = -1;
             
             try
             {
@@ -168,22 +171,25 @@ namespace CSNetwork
                     stream.Position = startPosition;
                     return (null, 0);
                 }
+				frameEnd = afterHeaderPos + (int)protocolSize;
 				
 				// Ignore type 0
 				if (type == 0)
 				{
 				    _logger.Info($"Ignoring and consuming type 0 protocol with size {protocolSize}.");
 					ignoreBytes = (int)protocolSize;
+					stream.Position += ignoreBytes;
 					return (null, stream.Position - startPosition);
 				}
 				
-				// Rejects unknown ids and declared sizes over 16 MB before any payload is read.
+				// Rejects unknown ids and declared sizes over 16 MB before any payload is read, and
+				// skips their frame.
 				if (!ValidateProtocol(type, protocolSize))
                 {
-                    _logger.Debug($"Decode failed: ValidateProtocol failed for type {type}, size {protocolSize}. Rolling back.");
+                    _logger.Debug($"Decode failed: ValidateProtocol failed for type {type}, size {protocolSize}. Skipping the frame.");
                     stream.HandleTransaction(OctetsStream.Transaction.Rollback);
-                    stream.Position = startPosition;
-                    return (null, 0);
+                    stream.Position = frameEnd;
+                    return (null, frameEnd - startPosition);
                 }
 
                 var protocol = Create(type);
@@ -195,7 +201,7 @@ namespace CSNetwork
     	            protocol.Unmarshal(stream);
     	            
     	            // The consumed count is measured against the declared size. A mismatch is only
-    	            // logged, and the frame is still accepted.
+    	            // logged, the frame is still accepted, and the next one begins at its declared end.
     	            int afterUnmarshalPos = stream.Position;
     	            int consumedBytes = afterUnmarshalPos - beforeUnmarshalPos;
     	            
@@ -204,10 +210,11 @@ namespace CSNetwork
     	            {
     	                _logger.Warning($"Decode Warning: Protocol type {type} Unmarshal consumed {consumedBytes} bytes, but header specified size {protocolSize}. Committing anyway, but this might indicate an issue.");
     	            }
+    	            stream.Position = frameEnd;
 
 					stream.HandleTransaction(OctetsStream.Transaction.Commit);
                     // The returned count includes both the header and the payload.
-                    return (protocol, afterUnmarshalPos - startPosition);
+                    return (protocol, frameEnd - startPosition);
                 }
                 else 
                 {
@@ -219,12 +226,12 @@ namespace CSNetwork
             }
             catch (Exception ex) // Catch general exceptions during read/create/unmarshal
             {
-                 // Any read or construction failure rewinds the same way as a short frame, so the
-                 // caller sees (null, 0).
+                 // A failure inside a whole frame skips it. One in the header rewinds the same way as
+                 // a short frame, so the caller sees (null, 0).
                  _logger.Error($"Decode exception: {ex.Message} at position {stream.Position}. Rolling back. Stack Trace: {ex.StackTrace}");
                  stream.HandleTransaction(OctetsStream.Transaction.Rollback);
-                 stream.Position = startPosition;
-                 return (null, 0);
+                 stream.Position = frameEnd >= 0 ? frameEnd : startPosition;
+                 return (null, stream.Position - startPosition);
             }
         }
 

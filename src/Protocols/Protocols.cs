@@ -314,7 +314,7 @@ public class acremotecode : Protocol
 		return new acremotecode
 		{
 			Dstroleid = Dstroleid,
-			Content = new List<Octets>(Content)
+			Content = Content.ConvertAll(content => new Octets(content.ToArray()))
 		};
 	}
 

@@ -41,7 +41,7 @@ namespace CSNetwork.Protocols
         /// <summary>
         /// 创建协议的深拷贝
         /// </summary>
-        public override Protocol Clone() => new challenge() { nonce = new Octets(nonce.ToArray()), version = version, algo = algo, edition = edition, exp_rate = exp_rate };
+        public override Protocol Clone() => new challenge() { nonce = new Octets(nonce.ToArray()), version = version, algo = algo, edition = edition == null ? null : new Octets(edition.ToArray()), exp_rate = exp_rate };
 
         /// <summary>
         /// 序列化协议到OctetsStream

@@ -33,6 +33,6 @@ namespace CSNetwork.Protocols
         public override bool SizePolicy(int size) => size <= 65535;
 
         public override string ToString =>
-            $" Type={Type} - CMD_ID: {Enum.GetName(typeof(CommandID), BitConverter.ToUInt16(Data.ByteArray.Take(2).ToArray()))}";
+            $" Type={Type} - CMD_ID: {(Data.Length < 2 ? null : Enum.GetName(typeof(CommandID), BitConverter.ToUInt16(Data.ByteArray.Take(2).ToArray())))}";
     }
 }

@@ -24,7 +24,7 @@ namespace CSNetwork.Protocols
 		    clone.Retcode = this.Retcode;
 			clone.Roleid = this.Roleid;
 			clone.Localsid = this.Localsid;
-			clone.Player = this.Player;
+			clone.Player = this.Player?.Clone();
 		    return clone;
 		}
 

@@ -124,9 +124,11 @@ namespace Stubs
                     {
                         Octets data = new Octets(buffer.AsSpan(0, count).ToArray());
                         received.WriteBytes((_input?.Update(data) ?? data).ByteArray);
-                        Protocol protocol;
-                        while ((protocol = Protocol.Decode(received).protocol) != null)
+                        (Protocol protocol, int consumed) frame;
+                        while ((frame = Protocol.Decode(received)).consumed > 0)
                         {
+                            if (frame.protocol is not Protocol protocol)
+                                continue;
                             Console.WriteLine($"received {protocol.ToString}");
                             Answer(protocol);
                         }

@@ -48,35 +48,50 @@ namespace CSNetwork.Tests
             Assert.Equal(frame.Length, consumed);
         }
 
-        [Fact]
-        public void UnknownTypeAndOversizedFrameAreRefused()
+        /// <summary>
+        /// Writes the frame's header and payload, then a whole onlineannounce, which must decode
+        /// after the frame is skipped.
+        /// </summary>
+        private static void AssertSkippedThenNextDecodes(uint type, uint size, byte[] payload)
         {
-            var unknown = new OctetsStream();
-            unknown.WriteCompactUInt(0x1FFFFFF);
-            unknown.Write(new Octets(new byte[] { 1, 2, 3 }));
-            Assert.Equal((null, 0), Protocol.Decode(unknown));
-            Assert.Equal(0, unknown.Position);
+            var stream = new OctetsStream();
+            stream.WriteCompactUInt(type);
+            stream.WriteCompactUInt(size);
+            stream.WriteBytes(payload);
+            int frameLength = stream.Length;
+            stream.WriteBytes(Announce(9).Encode());
 
-            // A whole gamedatasend frame that declares one byte over 16 MB.
-            var oversized = new OctetsStream();
-            oversized.WriteCompactUInt((uint)ProtocolType.PROTOCOL_GAMEDATASEND);
-            oversized.WriteCompactUInt(16 * 1024 * 1024 + 1);
-            oversized.Write(new Octets(new byte[16 * 1024 * 1024 - 3]));
-            Assert.Equal((null, 0), Protocol.Decode(oversized));
-            Assert.Equal(0, oversized.Position);
+            Assert.Equal((null, frameLength), Protocol.Decode(stream));
+            Assert.Equal(frameLength, stream.Position);
+            Assert.Equal(9, Assert.IsType<onlineannounce>(Protocol.Decode(stream).protocol).Userid);
         }
 
         [Fact]
-        public void FailedUnmarshalRollsBack()
+        public void RefusedOrUnreadableFrameIsSkipped()
         {
-            // The frame's size covers its payload, but the Octets inside claims more than is there.
+            // An unknown id, and a payload under type 0.
+            AssertSkippedThenNextDecodes(0x1FFFFFF, 3, new byte[] { 1, 2, 3 });
+            AssertSkippedThenNextDecodes(0, 2, new byte[] { 4, 0 });
+            // A whole gamedatasend frame that declares one byte over 16 MB.
+            AssertSkippedThenNextDecodes((uint)ProtocolType.PROTOCOL_GAMEDATASEND, 16 * 1024 * 1024 + 1, new byte[16 * 1024 * 1024 + 1]);
+            // An errorinfo whose Octets claims more than the stream holds.
+            AssertSkippedThenNextDecodes((uint)ProtocolType.PROTOCOL_ERRORINFO, 5, new byte[] { 0, 0, 0, 7, 0x7F });
+        }
+
+        [Fact]
+        public void NextFrameBeginsAtTheDeclaredEnd()
+        {
+            // errorinfo reads an int and an empty Octets; the frame declares two bytes more.
             var stream = new OctetsStream();
             stream.WriteCompactUInt((uint)ProtocolType.PROTOCOL_ERRORINFO);
-            stream.WriteCompactUInt(5);
-            stream.Write(7);
-            stream.WriteCompactUInt(9);
-            Assert.Equal((null, 0), Protocol.Decode(stream));
-            Assert.Equal(0, stream.Position);
+            stream.WriteCompactUInt(7);
+            stream.WriteBytes(new byte[] { 0, 0, 0, 2, 0, 0xAA, 0xBB });
+            stream.WriteBytes(Announce(9).Encode());
+
+            var (error, consumed) = Protocol.Decode(stream);
+            Assert.Equal(2, Assert.IsType<errorinfo>(error).Errcode);
+            Assert.Equal(9, consumed);
+            Assert.Equal(9, Assert.IsType<onlineannounce>(Protocol.Decode(stream).protocol).Userid);
         }
     }
 }

@@ -84,5 +84,15 @@ namespace CSNetwork.Tests
                 Assert.False(string.IsNullOrEmpty(protocol.ToString));
             }
         }
+
+        [Fact]
+        public void CloneKeepsItsOwnNestedRecord()
+        {
+            var original = new playerbaseinfo_re();
+            original.Player.id = 1;
+            var clone = (playerbaseinfo_re)original.Clone();
+            clone.Player.id = 2;
+            Assert.Equal(1u, original.Player.id);
+        }
     }
 }

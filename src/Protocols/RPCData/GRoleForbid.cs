@@ -1,9 +1,11 @@
+using System;
+
 namespace CSNetwork.Protocols.rpcdata
 {
     /// <summary>
     /// One ban or restriction entry: type, time, creation time and reason text.
     /// </summary>
-    public class GRoleForbid : IMarshallable
+    public class GRoleForbid : IMarshallable, ICloneable
     {
         public byte type;
         public int time;
@@ -42,6 +44,14 @@ namespace CSNetwork.Protocols.rpcdata
             this.time = os.ReadInt32();
             this.createtime = os.ReadInt32();
             this.reason = os.ReadOctets();
+        }
+
+        /// <summary>
+        /// Copies the entry and its reason, so that GRoleBase.Clone shares nothing with the source.
+        /// </summary>
+        public object Clone()
+        {
+            return new GRoleForbid(type, time, createtime, reason == null ? null : new Octets(reason.ToArray()));
         }
     }
 }
