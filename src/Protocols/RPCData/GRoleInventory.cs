@@ -69,5 +69,13 @@ namespace CSNetwork.Protocols.RPCData
             this.guid2 = os.ReadInt32();
             this.mask = os.ReadInt32();
         }
+
+        /// <summary>
+        /// Copies the slot and its data buffer, so that RoleInfo.Clone shares nothing with the source.
+        /// </summary>
+        public GRoleInventory Clone()
+        {
+            return new GRoleInventory(id, pos, count, max_count, data == null ? null : new Octets(data.ToArray()), proctype, expire_date, guid1, guid2, mask);
+        }
     }
 }

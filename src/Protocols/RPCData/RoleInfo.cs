@@ -133,7 +133,7 @@ namespace CSNetwork.Protocols.RPCData
         /// </summary>
         public RoleInfo Clone()
         {
-            var equipmentCopy = equipment.ConvertAll(x => new GRoleInventory(x.id, x.pos, x.count, x.max_count, x.data == null ? null : new Octets(x.data.ToArray()), x.proctype, x.expire_date, x.guid1, x.guid2, x.mask));
+            var equipmentCopy = equipment.ConvertAll(item => item.Clone());
             Octets nameCopy = name != null ? new Octets(name.ToArray()) : new Octets(0);
             Octets customDataCopy = custom_data != null ? new Octets(custom_data.ToArray()) : new Octets(0);
             Octets customStatusCopy = custom_status != null ? new Octets(custom_status.ToArray()) : new Octets(0);
