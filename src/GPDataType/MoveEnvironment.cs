@@ -8,8 +8,8 @@ namespace CSNetwork.GPDataType
     [Flags]
     public enum MoveEnvironment
     {
-        MOVEENV_GROUND = unchecked((int)0),
-        MOVEENV_WATER = unchecked((int)0x0001),
-        MOVEENV_AIR = unchecked((int)0x0002)
+        MOVEENV_GROUND = 0,
+        MOVEENV_WATER = 0x0001,
+        MOVEENV_AIR = 0x0002
     }
 }

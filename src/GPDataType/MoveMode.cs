@@ -8,10 +8,10 @@ namespace CSNetwork.GPDataType
     [Flags]
     public enum MoveMode
     {
-        MOVE_STAND = unchecked((int)0),
-        MOVE_MOVE = unchecked((int)0x0001),
-        MOVE_JUMP = unchecked((int)0x0002),
-        MOVE_FREEFALL = unchecked((int)0x0003),
-        MOVE_SLIDE = unchecked((int)0x0004)
+        MOVE_STAND = 0,
+        MOVE_MOVE = 0x0001,
+        MOVE_JUMP = 0x0002,
+        MOVE_FREEFALL = 0x0003,
+        MOVE_SLIDE = 0x0004
     }
 }

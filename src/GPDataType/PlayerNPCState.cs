@@ -29,11 +29,11 @@ namespace CSNetwork.GPDataType { public static class PlayerNPCState {
 	public const int GP_STATE_SPOUSE          =(0x00800000);
 	public const int GP_STATE_GOBLINREFINE    =(0x01000000);
 	public const int GP_STATE_SHIELDUSER      =(0x02000000);
-	public const int GP_STATE_INVISIBLE       =(unchecked((int)0x04000000));
-	public const int GP_STATE_EQUIPDISABLED   =(unchecked((int)0x08000000)); 
-	public const int GP_STATE_FORBIDBESELECTED=(unchecked((int)0x10000000)); 
-	public const int GP_STATE_PLAYERFORCE     =(unchecked((int)0x20000000)); 
-	public const int GP_STATE_MULTIOBJ_EFFECT =(unchecked((int)0x40000000)); 
+	public const int GP_STATE_INVISIBLE       =(0x04000000);
+	public const int GP_STATE_EQUIPDISABLED   =(0x08000000); 
+	public const int GP_STATE_FORBIDBESELECTED=(0x10000000); 
+	public const int GP_STATE_PLAYERFORCE     =(0x20000000); 
+	public const int GP_STATE_MULTIOBJ_EFFECT =(0x40000000); 
 	/// <summary>
 	/// This is a uint because 0x80000000 exceeds int.MaxValue. Test an int state as ((uint)state
 	/// &amp; GP_STATE_COUNTRY) != 0.

@@ -32,7 +32,7 @@ namespace CSNetwork.Protocols
         {
             Localsid = os.ReadInt32();
             // The explicit byte cast must mirror the single byte Marshal writes.
-            Vip = (byte)os.ReadByte();
+            Vip = os.ReadByte();
             Vq_size = os.ReadInt16();
             Cur_queue_pos = os.ReadInt16();
             Waittime = os.ReadInt32();

@@ -29,7 +29,7 @@ namespace CSNetwork.Protocols
         public override void Unmarshal(OctetsStream os)
         {
             Roleid = os.ReadInt32();
-            Getsell = (byte)os.ReadByte();
+            Getsell = os.ReadByte();
             Begin = os.ReadInt32();
             Localsid = os.ReadInt32();
         }

@@ -36,7 +36,7 @@ namespace CSNetwork.Protocols
             Roleid = os.ReadInt32();
             Category = os.ReadInt32();
             Begin = os.ReadInt32();
-            Reverse = (byte)os.ReadByte();
+            Reverse = os.ReadByte();
             Localsid = os.ReadInt32();
         }
         public override int PriorPolicy()

@@ -37,8 +37,8 @@ namespace CSNetwork.Protocols
         }
         public override void Unmarshal(OctetsStream os)
         {
-            Channel = (byte)os.ReadByte();
-            Emotion = (byte)os.ReadByte();
+            Channel = os.ReadByte();
+            Emotion = os.ReadByte();
             Roleid = os.ReadInt32();
             Name = os.ReadOctets();
             Msg = os.ReadOctets();
