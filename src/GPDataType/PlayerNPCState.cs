@@ -52,7 +52,7 @@ namespace CSNetwork.GPDataType { public static class PlayerNPCState {
 	/// <summary>
 	/// This equals 0xF00, all four addon bits.
 	/// </summary>
-	public const int GP_STATE_NPC_ALLADDON    =(0x00000100 | 0x00000200 | 0x00000400|0x00000800); 
+	public const int GP_STATE_NPC_ALLADDON    =(GP_STATE_NPC_ADDON1 | GP_STATE_NPC_ADDON2 | GP_STATE_NPC_ADDON3 | GP_STATE_NPC_ADDON4); 
 	public const int GP_STATE_NPC_PET         =(0x00001000); 
 	public const int GP_STATE_NPC_NAME        =(0x00002000); 
 	public const int GP_STATE_NPC_FIXDIR      =(0x00004000); 
