@@ -158,7 +158,6 @@ namespace CSNetwork
 				int afterHeaderPos = stream.Position;
                 
                 // Log entry
-                int headerSize = afterHeaderPos - startPosition;
                 _logger.Debug($"Try Decode: Protocol({type}) {(ProtocolType)type} - size {protocolSize}. Stream Pos: {startPosition}, After Header: {afterHeaderPos}, Stream Length: {stream.Length}");
 
                 // Insufficient data - Check if we have enough data for the *entire* protocol (header + payload)

@@ -37,25 +37,19 @@ namespace CSNetwork.Protocols
         public void Setup(NetworkManager mgr, string name)
         {
             Octets name_octets = new Octets(Encoding.ASCII.GetBytes(name));
-            /// <summary>
-            /// 安全传输协议
-            /// </summary>
+            // 安全传输协议
             BaseSecurity security = BaseSecurity.Create(SecurityType.ARCFOURSECURITY);
             security.SetParameter(GenerateKey(name_octets, mgr.Nonce, Nonce));
-            Octets tmp = new Octets(Nonce.ToArray());
-            tmp.Resize(16);
-            /// <summary>
-            /// 安全传输接收协议
-            /// </summary>
+            Octets paddedNonce = new Octets(Nonce.ToArray());
+            paddedNonce.Resize(16);
+            // 安全传输接收协议
             BaseSecurity decompressSecurity = BaseSecurity.Create(SecurityType.DECOMPRESSARCFOURSECURITY);
-            decompressSecurity.SetParameter(GenerateKey(name_octets, mgr.Nonce, tmp));
+            decompressSecurity.SetParameter(GenerateKey(name_octets, mgr.Nonce, paddedNonce));
             mgr.SetSecurity(security, decompressSecurity);
         }
         private Octets GenerateKey(Octets identity, Octets password, Octets nonce)
         {
-            /// <summary>
-            /// HASH 加密算法
-            /// </summary>
+            // HASH 加密算法
             HMAC_MD5Hash hash = new HMAC_MD5Hash();
             hash.SetParameter(identity);
             hash.Update(password);
