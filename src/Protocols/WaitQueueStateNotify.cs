@@ -31,7 +31,7 @@ namespace CSNetwork.Protocols
         public override void Unmarshal(OctetsStream os)
         {
             Localsid = os.ReadInt32();
-            // The explicit byte cast must mirror the single byte Marshal writes.
+            // Reads the single byte that Marshal writes.
             Vip = os.ReadByte();
             Vq_size = os.ReadInt16();
             Cur_queue_pos = os.ReadInt16();
